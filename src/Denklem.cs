@@ -13,12 +13,21 @@ namespace fonksiyon_kokleri
         public string kareYazdir = "X²";
         public Denklem(string aKatsayi, string bKatsayi, string cKatsayi, string dKatsayi)//Kübik Denklem Nesnesi
         {
+            this.aKatsayi = aKatsayi;
+            this.bKatsayi = bKatsayi;
+            this.cKatsayi = cKatsayi;
+            this.dKatsayi = dKatsayi;
         }
         public Denklem(string bKatsayi, string cKatsayi, string dKatsayi)//Kuadratik Denklem Nesnesi
         {
+            this.bKatsayi = bKatsayi;
+            this.cKatsayi = cKatsayi;
+            this.dKatsayi = dKatsayi;
         }
         public Denklem(string cKatsayi, string dKatsayi)//Doğrusal Denklem Nesnesi
         {
+            this.cKatsayi = cKatsayi;
+            this.dKatsayi = dKatsayi;
         }
         public string denklemOlustur(string aKatsayi,string bKatsayi,string cKatsayi,string dKatsayi)
         {
