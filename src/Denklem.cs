@@ -75,6 +75,7 @@ namespace fonksiyon_kokleri
             
             try
             {
+                if (aKatsayi == 0) return QuadricKokHesapla(bKatsayi, cKatsayi, dKatsayi);//Baş katsayı 0 ise denklem kuadratiktir
                 // MathNet's FindRoots.Cubic takes coefficients from the constant term upward, so
                 // d, c, b, a is passed in reverse of the aX³+bX²+cX+d order; swapping them solves
                 // a different equation.
@@ -140,14 +141,13 @@ namespace fonksiyon_kokleri
             
             try
             {
+                if (bKatsayi == 0) return LinearKokHesapla(cKatsayi, dKatsayi);//Baş katsayı 0 ise denklem doğrusaldır
                 double delta, x1, x2;
                 // Integer arithmetic: c=3, b=1, d=2 gives 9-8=1 before conversion to double; very
                 // large coefficients can overflow int here before the result is stored.
                 delta = (cKatsayi) * (cKatsayi) - 4 * bKatsayi * (dKatsayi);
 
-                // The cast to double avoids integer division: -3/(2*2) gives -0.75, not 0. If b is
-                // 0 the result is infinity or NaN rather than an exception, so the catch is not
-                // reached.
+                // The cast to double avoids integer division: -3/(2*2) gives -0.75, not 0.
                 if (delta == 0) { x1 = Math.Round((-cKatsayi) / ((double)2 * bKatsayi),2); x2 = x1; kokler = "Denklem Kökleri :  x1=x2="+x1.ToString(); }
                 else if (delta > 0)
                 {

@@ -19,6 +19,7 @@ public class DenklemTestleri
     {
         Assert.Equal("Denklem Kökleri:   x1: 1      x2: 1       x3: 1", new Denklem("1", "-3", "+3", "-1").CubikKokHesapla(1, -3, 3, -1));
         Assert.Equal("Denklem Kökleri:   x1: -2      x2: 1-1.73i       x3: 1+1.73i", new Denklem("1", "", "", "+8").CubikKokHesapla(1, 0, 0, 8));
+        Assert.Equal("Denklem Kökleri :  x1: 2    x2: 1", new Denklem("0", "1", "-3", "+2").CubikKokHesapla(0, 1, -3, 2));
     }
 
     [Fact]
@@ -28,6 +29,7 @@ public class DenklemTestleri
         Assert.Equal("Denklem Kökleri :  x1: 2    x2: 1", denklem.QuadricKokHesapla(1, -3, 2));
         Assert.Equal("Denklem Kökleri :  x1=x2=-1", denklem.QuadricKokHesapla(1, 2, 1));
         Assert.Equal("Denklem Kökleri:   x1: -1-2i      x2: -1+2i", denklem.QuadricKokHesapla(1, 2, 5));
+        Assert.Equal("Denklem Kökü :  x1: 2", denklem.QuadricKokHesapla(0, -3, 6));
     }
 
     [Fact]
