@@ -67,19 +67,13 @@ namespace fonksiyon_kokleri
      
         public string CubikKokHesapla(int aKatsayi,int bKatsayi,int cKatsayi,int dKatsayi)
         {
-            double a,b,c,d;
-            a = aKatsayi;
-            b = bKatsayi;
-            c = cKatsayi;
-            d= dKatsayi;
-            
             try
             {
                 if (aKatsayi == 0) return QuadricKokHesapla(bKatsayi, cKatsayi, dKatsayi);//Baş katsayı 0 ise denklem kuadratiktir
                 // MathNet's FindRoots.Cubic takes coefficients from the constant term upward, so
                 // d, c, b, a is passed in reverse of the aX³+bX²+cX+d order; swapping them solves
                 // a different equation.
-                var roots = FindRoots.Cubic(d, c, b, a);//MathNet.Numeric kütüphanesi ile kök hesapla
+                var roots = FindRoots.Cubic(dKatsayi, cKatsayi, bKatsayi, aKatsayi);//MathNet.Numeric kütüphanesi ile kök hesapla
                 Complex root1 = roots.Item1;//root1 in Real ,Imaginary fonksiyonlarından kökün değerlerini aldım
                 Complex root2 = roots.Item2;
                 Complex root3 = roots.Item3;
@@ -160,11 +154,8 @@ namespace fonksiyon_kokleri
                 else if (delta < 0)
                 {
 
-                    double a2 = bKatsayi;
-                    double b2 = cKatsayi; 
-                    double c2 = dKatsayi;
                     // As with Cubic, coefficients are passed constant term first.
-                    var roots = FindRoots.Quadratic(c2, b2, a2);
+                    var roots = FindRoots.Quadratic(dKatsayi, cKatsayi, bKatsayi);
                     Complex root1 = roots.Item1;
                     Complex root2 = roots.Item2;
                     if (root1.Imaginary == 0)
