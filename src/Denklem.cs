@@ -73,7 +73,7 @@ namespace fonksiyon_kokleri
                 // MathNet's FindRoots.Cubic takes coefficients from the constant term upward, so
                 // d, c, b, a is passed in reverse of the aX³+bX²+cX+d order; swapping them solves
                 // a different equation.
-                var roots = FindRoots.Cubic(dKatsayi, cKatsayi, bKatsayi, aKatsayi);//MathNet.Numeric kütüphanesi ile kök hesapla
+                var roots = FindRoots.Cubic(dKatsayi, cKatsayi, bKatsayi, aKatsayi);//MathNet.Numerics kütüphanesi ile kök hesapla
                 Complex root1 = roots.Item1;//root1 in Real ,Imaginary fonksiyonlarından kökün değerlerini aldım
                 Complex root2 = roots.Item2;
                 Complex root3 = roots.Item3;
